@@ -74,7 +74,7 @@ namespace AIMS.Taobao
             this.pnlTop.Controls.Add(this.btnImport);
             this.pnlTop.Controls.Add(this.btnCreateSend);
             this.pnlTop.Size = new System.Drawing.Size(1013, 36);
-            this.pnlTop.Visible = false;
+            this.pnlTop.Visible = true;
             // 
             // btnPreview
             // 

@@ -1,5 +1,6 @@
 // Stand-in for the DevExpress WinForms controls (XtraEditors, XtraTab, XtraGrid, XtraLayout, Utils),
 // which are not to be had here: the types and members that the program uses, on System.Windows.Forms.
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -124,6 +125,25 @@ namespace DevExpress.XtraGrid
             AutoGenerateColumns = false;
             AllowUserToAddRows = false;
             AllowUserToDeleteRows = false;
+        }
+
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            base.OnDataSourceChanged(e);
+            DataTable table = DataSource as DataTable;
+            if (table != null)
+            {
+                table.Columns.CollectionChanged -= TableColumnsChanged;
+                table.Columns.CollectionChanged += TableColumnsChanged;
+            }
+        }
+
+        // Binds again, so that a column added to the table shows in the grid column of its name.
+        void TableColumnsChanged(object sender, CollectionChangeEventArgs e)
+        {
+            object source = DataSource;
+            DataSource = null;
+            DataSource = source;
         }
     }
 }
