@@ -86,8 +86,10 @@ namespace AIMS.Taobao.Tests
             }
         }
 
-        [Fact]
-        public void CsvImportShowsOrdersWithTheirBills()
+        [Theory]
+        [InlineData("ReadCSV", "orders.csv")]
+        [InlineData("ReadXLS", "orders.xls")]
+        public void ImportShowsOrdersWithTheirBills(string reader, string file)
         {
             Exec("insert into tradebill values ('A1', '04'), ('A2', '04'), ('A3', '04');"
                 + " insert into trademore (trmbill, trmorder) values ('A1', '1001'), ('A2', '1001'), ('A3', '1003')");
@@ -95,22 +97,7 @@ namespace AIMS.Taobao.Tests
             using (SellOrder form = new SellOrder())
             {
                 form.Show();
-                Assert.True((bool)Call(form, "ReadCSV", Data("orders.csv")));
-                Call(form, "FillBill");
-                Assert.Equal(Imported, Shown(form));
-            }
-        }
-
-        [Fact]
-        public void ExcelImportShowsOrdersWithTheirBills()
-        {
-            Exec("insert into tradebill values ('A1', '04'), ('A2', '04'), ('A3', '04');"
-                + " insert into trademore (trmbill, trmorder) values ('A1', '1001'), ('A2', '1001'), ('A3', '1003')");
-
-            using (SellOrder form = new SellOrder())
-            {
-                form.Show();
-                Assert.True((bool)Call(form, "ReadXLS", Data("orders.xls")));
+                Assert.True((bool)Call(form, reader, Data(file)));
                 Call(form, "FillBill");
                 Assert.Equal(Imported, Shown(form));
             }
