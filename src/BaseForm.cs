@@ -39,6 +39,7 @@ namespace AIMS.Public.Forms
             pnlBack.Dock = DockStyle.Fill;
             tc.Dock = DockStyle.Fill;
             pnlTop.Dock = DockStyle.Top;
+            pnlTop.Height = 36;
             pnlBottom.Dock = DockStyle.Bottom;
             pnlBottom.Height = 39;
             pnlMiddle.Dock = DockStyle.Fill;

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Diagnostics;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -49,7 +50,8 @@ namespace AIMS.Public.Common
 
             BaseForm bill = new BaseForm();
             bill.Text = bill.tb.Text = strBill;
-            bill.pnlMiddle.Controls.Add(new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, DataSource = ds.Tables[0] });
+            bill.Size = new Size(800, 300);
+            bill.pnlMiddle.Controls.Add(new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, DataSource = ds.Tables[0] });
             bill.Show();
         }
 
