@@ -8,14 +8,13 @@ using System.Windows.Forms;
 
 using AIMS.Public;
 using AIMS.Public.Data;
-using AIMS.Taobao;
 
 using Xunit;
 
 namespace AIMS.Taobao.Tests
 {
     /// <summary>
-    /// The form's jobs against the program's database, emptied before each test.
+    /// The form's jobs against the test database, emptied before each test.
     /// </summary>
     public class SellOrderTests : IDisposable
     {
@@ -30,10 +29,10 @@ namespace AIMS.Taobao.Tests
                 form.Dispose();
         }
 
-        static void Exec(string strSQL, params object[] values)
+        static void Exec(string strSQL)
         {
             DataSet ds = null;
-            Result ret = SQL.SQLQuery(strSQL, ref ds, values);
+            Result ret = SQL.SQLQuery(strSQL, ref ds);
             Assert.True(ret.Ret, ret.Message);
         }
 
