@@ -46,6 +46,21 @@ namespace System.Data.OleDb
 
         public void Close() { }
 
+        // Throws when the file is no workbook, closing it again.
+        IExcelDataReader OpenWorkbook()
+        {
+            FileStream stream = File.OpenRead(DataSource);
+            try
+            {
+                return ExcelReaderFactory.CreateReader(stream);
+            }
+            catch
+            {
+                stream.Dispose();
+                throw;
+            }
+        }
+
         public void Dispose() { }
 
         /// <summary>
@@ -56,7 +71,7 @@ namespace System.Data.OleDb
             DataTable tables = new DataTable("Tables");
             foreach (string column in new[] { "TABLE_CATALOG", "TABLE_SCHEMA", "TABLE_NAME", "TABLE_TYPE" })
                 tables.Columns.Add(column);
-            using (IExcelDataReader reader = ExcelReaderFactory.CreateReader(File.OpenRead(DataSource)))
+            using (IExcelDataReader reader = OpenWorkbook())
             {
                 do
                     tables.Rows.Add(null, null, reader.Name + "$", "TABLE");
@@ -82,7 +97,7 @@ namespace System.Data.OleDb
                 yield break;
             }
 
-            using (IExcelDataReader reader = ExcelReaderFactory.CreateReader(File.OpenRead(DataSource)))
+            using (IExcelDataReader reader = OpenWorkbook())
             {
                 while (reader.Name + "$" != table)
                     if (!reader.NextResult())
