@@ -43,7 +43,7 @@ namespace AIMS.Taobao
 
         private void FillBill()
         {
-            if (ds == null)
+            if (ds == null || dsOrder == null)
                 return;
 
             // Added only once, because Refresh calls this again on the same table and a second Add
@@ -84,7 +84,7 @@ namespace AIMS.Taobao
                 // this form rely on.
                 string strCon = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + filename + @";Extended Properties=""Excel 5.0;HDR=YES;IMEX=1""";
 
-                ds = new DataSet();
+                DataSet dsImport = new DataSet();
 
                 using (OleDbConnection con = new OleDbConnection(strCon))
                 {
@@ -109,19 +109,21 @@ namespace AIMS.Taobao
                     if (null == strSheetName || strSheetName == string.Empty)
                         return false;
 
-                    // Jet names worksheets with a trailing "$", e.g. "Sheet1" becomes "Sheet1$".
-                    // The name is bracketed so spaces in it survive.
-                    if (strSheetName.Substring(strSheetName.Length - 1, 1) != "$")
+                    // Jet names worksheets with a trailing "$", e.g. "Sheet1" becomes "Sheet1$",
+                    // and quotes a name with spaces, e.g. 'My Sheet$'. The name is bracketed so
+                    // spaces in it survive.
+                    if (!strSheetName.TrimEnd('\'').EndsWith("$"))
                         strSheetName += "$";
 
                     string strSQL = "select * from [" + strSheetName + "]";
 
                     OleDbDataAdapter apt = new OleDbDataAdapter(strSQL, strCon);
 
-                    apt.Fill(ds);
+                    apt.Fill(dsImport);
 
                     con.Close();
 
+                    ds = dsImport;
                     gc.DataSource = ds.Tables[0];
                 }
             }
@@ -147,7 +149,7 @@ namespace AIMS.Taobao
                 string strCon = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source="
                     + Path.GetDirectoryName(filename) + ";" + @"Extended Properties='Text;FMT=Delimited;HDR=YES;'";
 
-                ds = new DataSet();
+                DataSet dsImport = new DataSet();
 
                 using (OleDbConnection con = new OleDbConnection(strCon))
                 {
@@ -157,10 +159,11 @@ namespace AIMS.Taobao
 
                     OleDbDataAdapter apt = new OleDbDataAdapter(strSQL, strCon);
 
-                    apt.Fill(ds);
+                    apt.Fill(dsImport);
 
                     con.Close();
 
+                    ds = dsImport;
                     gc.DataSource = ds.Tables[0];
                 }
             }

@@ -52,7 +52,7 @@ namespace AIMS.Taobao.Tests
         }
 
         /// <summary>
-        /// Closes each modal box as it opens, keeping its caption and text.
+        /// Closes the next modal box to open, keeping its caption and text.
         /// </summary>
         static List<string> CloseBoxes()
         {
@@ -64,6 +64,7 @@ namespace AIMS.Taobao.Tests
                 {
                     boxes.Add(box.Text + ": " + string.Join(" ", box.Controls.Cast<Control>().Select(control => control.Text)));
                     box.Close();
+                    timer.Stop();
                 }
             };
             timer.Start();
@@ -196,11 +197,18 @@ namespace AIMS.Taobao.Tests
             }
         }
 
-        [Fact]
-        public void RefreshShowsNewBills()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void RefreshShowsNewBills(bool afterAFailedImport)
         {
             using (SellOrder form = Imported())
             {
+                if (afterAFailedImport)
+                {
+                    CloseBoxes();
+                    Assert.False((bool)Call(form, "ReadXLS", Data("orders.csv")));
+                }
                 Exec("insert into tradebill values ('A3', '04'); insert into trademore (trmbill, trmorder) values ('A3', '1003')");
                 ((Button)Field(form, "btnRefresh")).PerformClick();
                 Assert.Equal(new[] { "", "", "A3" }, form.gc.Rows.Cast<DataGridViewRow>().Select(row => row.Cells["出库单号"].Value).ToArray());
