@@ -71,11 +71,12 @@ namespace AIMS.Taobao.Tests
             return boxes;
         }
 
-        // The grid's 出库单号, 订单编号 and 收货地址 of each row.
+        // The grid's 出库单号, 订单编号 and 收货地址 of each row. The query sorts by order alone, so the
+        // bills of one order come in any order: they are sorted here.
         static string[] Shown(SellOrder form)
         {
             return form.gc.Rows.Cast<DataGridViewRow>()
-                .Select(row => row.Cells["出库单号"].Value + "|" + row.Cells["订单编号"].Value + "|" + row.Cells["收货地址 "].Value).ToArray();
+                .Select(row => string.Join(",", row.Cells["出库单号"].Value.ToString().Split(',').OrderBy(bill => bill)) + "|" + row.Cells["订单编号"].Value + "|" + row.Cells["收货地址 "].Value).ToArray();
         }
 
         // The form with the orders of orders.csv imported, the bills of the database filled in.
@@ -173,7 +174,7 @@ namespace AIMS.Taobao.Tests
             using (SellOrder form = Imported())
             {
                 DoubleClick(form, 0, "出库单号");
-                Assert.Equal(new[] { "A1", "A2" }, BillWindows());
+                Assert.Equal(new[] { "A1", "A2" }, BillWindows().OrderBy(bill => bill));
             }
         }
 
