@@ -254,7 +254,6 @@ namespace AIMS.Taobao
             if (gv.FocusedColumn == gv.Columns["出库单号"])
             {
                 string bills = gv.GetRowCellValue(gv.FocusedRowHandle, gv.Columns["出库单号"]).ToString();
-                string tid = gv.GetRowCellValue(gv.FocusedRowHandle, gv.Columns["订单编号"]).ToString();
                 
                 if (bills.Length > 0)
                 {
