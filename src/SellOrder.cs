@@ -287,10 +287,10 @@ namespace AIMS.Taobao
 
             if (gv.FocusedColumn == gv.Columns["物流单号 "])
             {
-                string tid = gv.GetRowCellValue(gv.FocusedRowHandle, gv.Columns["物流单号 "]).ToString().Replace("No:","");
-                if (tid.Length > 0)
+                string trackingNumber = gv.GetRowCellValue(gv.FocusedRowHandle, gv.Columns["物流单号 "]).ToString().Replace("No:","");
+                if (trackingNumber.Length > 0)
                 {
-                    Local.WebTo("http://115.com/s?q=" + tid);
+                    Local.WebTo("http://115.com/s?q=" + trackingNumber);
                 }
             }
 
